@@ -24,8 +24,7 @@ namespace App2
 
 		protected override void OnListItemClick (ListView l, View v, int position, long id)
 		{
-			var t = Utility.Utility.Items [position];
-			Toast.MakeText(this,t.ToString(),ToastLength.Short).Show();
+			Toast.MakeText(this,Utility.Utility.Items [position],ToastLength.Short).Show();
 			Intent inew = new Intent(this, typeof(ActivityShowWebview));
 			inew.PutExtra ("position", position);
 			StartActivity (inew);
