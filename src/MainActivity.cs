@@ -25,9 +25,9 @@ namespace App2
 		protected override void OnListItemClick (ListView l, View v, int position, long id)
 		{
 			Toast.MakeText(this,Utility.Utility.Items [position],ToastLength.Short).Show();
-			Intent inew = new Intent(this, typeof(ActivityShowWebview));
-			inew.PutExtra ("position", position);
-			StartActivity (inew);
+			Intent intent = new Intent(this, typeof(ActivityShowWebview));
+			intent.PutExtra ("position", position);
+			StartActivity (intent);
 		}
 	}
 
