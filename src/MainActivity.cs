@@ -61,7 +61,7 @@ namespace App2
 		}
 		private void ShowInterstitial()
 		{
-			InterstitialAd FinalInterstitialAd = AdWrapper.ConstructFullPageAdd(this, GetString (Resource.String.test_interstitial_ad_unit_id));
+			InterstitialAd FinalInterstitialAd = AdWrapper.ConstructFullPageAd(this, GetString (Resource.String.test_interstitial_ad_unit_id));
 
 			adlistener listener = new adlistener ();
 			listener.AdLoaded += () => {

@@ -5,7 +5,7 @@ namespace App2.Admob
 {
 	public static class AdWrapper
 	{
-		public static InterstitialAd ConstructFullPageAdd(Context con, string UnitId)
+		public static InterstitialAd ConstructFullPageAd(Context con, string UnitId)
 		{ 
 			InterstitialAd mInterstitialAd = new InterstitialAd (con);
 			mInterstitialAd.AdUnitId = UnitId;
